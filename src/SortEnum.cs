@@ -1,0 +1,11 @@
+namespace Selnotec.Search.Model
+{
+    /// <summary>
+    /// Ascending is the default, since an unset SortEnum holds zero.
+    /// </summary>
+    public enum SortEnum
+    {
+        Ascending,
+        Descending
+    }
+}
