@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using Selnotec.Search.Model;
+
+namespace Selnotec.Search.Model.Example
+{
+    /// <summary>
+    /// Uses the model library as a caller would and prints what it got.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main()
+        {
+            // Job 1: describe a search.
+            var request = new SearchRequestInfo
+            {
+                KeyWord = "coat",
+                CategoryId = "12",
+                FilterQuery = new Dictionary<string, string> { { "Color", "Red" }, { "Size", "M" } },
+                SortInfoList = new List<SortInfo>
+                {
+                    new SortInfo("SellPrice", SortEnum.Descending),
+                    new SortInfo { SortField = "AddTime" },
+                },
+                FacetOpen = true,
+                HighlightFieldList = new List<string> { "ProductName" },
+                Page = 1,
+                RowsCount = 20,
+            };
+            var facets = new[] { new FacetInfo("Brand", FacetEnum.String), new FacetInfo("SellPrice", FacetEnum.Range) };
+
+            Console.WriteLine($"Search: '{request.KeyWord}' in category {request.CategoryId}, page {request.Page} of {request.RowsCount} rows, facets open: {request.FacetOpen}");
+            foreach (var filter in request.FilterQuery)
+                Console.WriteLine($"  filter {filter.Key} = {filter.Value}");
+            foreach (var sort in request.SortInfoList)
+                Console.WriteLine($"  sort {sort.SortField} {sort.Sort}");
+            foreach (var facet in facets)
+                Console.WriteLine($"  facet {facet.FacetField} ({facet.FacetType})");
+            Console.WriteLine($"  highlight {string.Join(", ", request.HighlightFieldList)}");
+
+            // Job 4: edit a catalogue category with change tracking.
+            var category = new Entity.Category();
+            Console.WriteLine($"Category changed before editing: {category.IsChanged}");
+            category.CategoryName = "Coats";
+            Console.WriteLine($"Category changed after naming it '{category.CategoryName}': {category.IsChanged}");
+            try
+            {
+                category.CategoryName = new string('x', 65);
+            }
+            catch (ArgumentOutOfRangeException e)
+            {
+                Console.WriteLine($"Name of 65 characters rejected: {e.GetType().Name}; name is still '{category.CategoryName}'");
+            }
+            category.MarkAsDeleted();
+            Console.WriteLine($"Category deleted: {category.IsDeleted}");
+        }
+    }
+}

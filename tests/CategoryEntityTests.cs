@@ -1,0 +1,89 @@
+using System;
+using Selnotec.Search.Model.Entity;
+using Xunit;
+
+namespace Selnotec.Search.Model.Tests
+{
+    /// <summary>
+    /// Job 4: editing a catalogue category with change tracking.
+    /// </summary>
+    public class CategoryEntityTests
+    {
+        [Fact]
+        public void OnlyASetterThatStoresADifferentValueMarksTheEntityChanged()
+        {
+            var fresh = new Category();
+            Assert.False(fresh.IsChanged);
+
+            fresh.Pcid = fresh.Pcid;
+            fresh.CategoryName = fresh.CategoryName;
+            fresh.Parentid = fresh.Parentid;
+            fresh.CategoryInfo = fresh.CategoryInfo;
+            fresh.CreateTime = fresh.CreateTime;
+            fresh.ProductCount = fresh.ProductCount;
+            fresh.IsShow = fresh.IsShow;
+            fresh.PcLink = fresh.PcLink;
+            Assert.False(fresh.IsChanged);
+
+            Action<Category>[] edits =
+            {
+                c => c.Pcid = 7,
+                c => c.CategoryName = "Coats",
+                c => c.Parentid = 3,
+                c => c.CategoryInfo = "Winter coats",
+                c => c.CreateTime = new DateTime(2026, 12, 13),
+                c => c.ProductCount = 12,
+                c => c.IsShow = 1,
+                c => c.PcLink = "/coats",
+            };
+            foreach (var edit in edits)
+            {
+                var category = new Category();
+                edit(category);
+                Assert.True(category.IsChanged);
+            }
+        }
+
+        [Theory]
+        [InlineData("CategoryName", 64)]
+        [InlineData("CategoryInfo", 128)]
+        [InlineData("PcLink", 256)]
+        public void TextOverItsLimitIsRejectedAndChangesNothing(string property, int limit)
+        {
+            var category = new Category();
+            Action<string> set = property switch
+            {
+                "CategoryName" => v => category.CategoryName = v,
+                "CategoryInfo" => v => category.CategoryInfo = v,
+                _ => v => category.PcLink = v,
+            };
+            Func<string> get = property switch
+            {
+                "CategoryName" => () => category.CategoryName,
+                "CategoryInfo" => () => category.CategoryInfo,
+                _ => () => category.PcLink,
+            };
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => set(new string('x', limit + 1)));
+            Assert.Equal(string.Empty, get());
+            Assert.False(category.IsChanged);
+
+            var atLimit = new string('y', limit);
+            set(atLimit);
+            Assert.Equal(atLimit, get());
+            Assert.True(category.IsChanged);
+        }
+
+        [Fact]
+        public void MarkAsDeletedSetsDeletedAndChanged()
+        {
+            var category = new Category();
+            Assert.False(category.IsDeleted);
+
+            category.MarkAsDeleted();
+
+            Assert.True(category.IsDeleted);
+            Assert.True(category.IsChanged);
+        }
+    }
+}
