@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using Selnotec.Search.Model;
 
 namespace Selnotec.Search.Model.Example
@@ -53,6 +55,38 @@ namespace Selnotec.Search.Model.Example
             }
             category.MarkAsDeleted();
             Console.WriteLine($"Category deleted: {category.IsDeleted}");
+
+            // Job 2: copy a product with its style as one value.
+            var productStyle = new ProductStyleInfo
+            {
+                Style = new StyleInfo
+                {
+                    Name = "Wool coat",
+                    StyleColors = new List<StyleColorDTO> { new StyleColorDTO { ProductId = "P1-RED", Name = "Red" } },
+                },
+                Product = new ProductInfo
+                {
+                    ProductId = "P1",
+                    SellPrice = 399m,
+                    Sizes = new List<ProductSizeInfo> { new ProductSizeInfo { SKU = "P1-M", Name = "M", OptionalAmount = 4 } },
+                    MainCategorys = new List<CategoryInfo> { new CategoryInfo { CategoryId = 12, CategoryName = "Coats" } },
+                },
+            };
+            var styleCopy = Copy(productStyle);
+            Console.WriteLine($"Copied product {styleCopy.Product.ProductId} '{styleCopy.Style.Name}' at {styleCopy.Product.SellPrice}: " +
+                $"colour {styleCopy.Style.StyleColors[0].Name}, size {styleCopy.Product.Sizes[0].Name} ({styleCopy.Product.Sizes[0].OptionalAmount} left), " +
+                $"category {styleCopy.Product.MainCategorys[0].CategoryName}");
+        }
+
+        static T Copy<T>(T value)
+        {
+            var formatter = new BinaryFormatter();
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, value);
+                stream.Position = 0;
+                return (T)formatter.Deserialize(stream);
+            }
         }
     }
 }

@@ -106,6 +106,7 @@ namespace Selnotec.Search.Model
     /// One entry per sellable size; the SKU here identifies the size, while ProductInfo.ProductId
     /// identifies the product.
     /// </summary>
+    [Serializable]
     public class ProductSizeInfo
     {
         /// <summary>
@@ -126,6 +127,7 @@ namespace Selnotec.Search.Model
         public int SortValue { get; set; }
     }
 
+    [Serializable]
     public class ProductImageInfo
     {
         /// <summary>
@@ -140,6 +142,7 @@ namespace Selnotec.Search.Model
     /// Plain holder for a category as shown to shoppers, with no change tracking, unlike the
     /// Category entity.
     /// </summary>
+    [Serializable]
     public class CategoryInfo
     {
         public int CategoryId

@@ -77,6 +77,7 @@ namespace Selnotec.Search.Model
     /// <summary>
     /// 款式颜色实体
     /// </summary>
+    [Serializable]
     public class StyleColorDTO
     {
         #region public properties
@@ -107,6 +108,7 @@ namespace Selnotec.Search.Model
     /// <summary>
     /// 款式属性实体
     /// </summary>
+    [Serializable]
     public class StyleAttributeDTO
     {
         #region public properties
@@ -132,6 +134,7 @@ namespace Selnotec.Search.Model
     /// <summary>
     /// 属性值实体
     /// </summary>
+    [Serializable]
     public class AttributeValueDTO
     {
         #region public properties
@@ -152,6 +155,7 @@ namespace Selnotec.Search.Model
     /// <summary>
     /// 款式属性显示实体
     /// </summary>
+    [Serializable]
     public class AttributeDisplayDTO
     {
         #region public properties.
