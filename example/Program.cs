@@ -76,6 +76,23 @@ namespace Selnotec.Search.Model.Example
             Console.WriteLine($"Copied product {styleCopy.Product.ProductId} '{styleCopy.Style.Name}' at {styleCopy.Product.SellPrice}: " +
                 $"colour {styleCopy.Style.StyleColors[0].Name}, size {styleCopy.Product.Sizes[0].Name} ({styleCopy.Product.Sizes[0].OptionalAmount} left), " +
                 $"category {styleCopy.Product.MainCategorys[0].CategoryName}");
+
+            // Job 3: a search-result product and its category node.
+            var node = new Dto.Category { Id = 12, Name = "Coats", ParentId = 1, Ancestors = new[] { 1 }, Descendants = new[] { 121, 122 } };
+            Console.WriteLine($"Category node {node.Id} '{node.Name}' under {node.ParentId}: " +
+                $"ancestors {string.Join(",", node.Ancestors)}, descendants {string.Join(",", node.Descendants)}");
+            var result = new Dto.Product
+            {
+                ProductCode = "P1",
+                ProductName = "Wool coat",
+                CategoryId = node.Id,
+                ClothesCollection = new[] { new Dto.Clothes { ClothesCode = "P1-M", Size = "M", Inventory = 4 } },
+                ProductAttributes = new[] { new Dto.ProductAttribute { AttributeCN = "面料", AttributeEN = "Material", AttributeValue = "Wool" } },
+            };
+            var resultCopy = Copy(result);
+            Console.WriteLine($"Copied result {resultCopy.ProductCode} '{resultCopy.ProductName}' in category {resultCopy.CategoryId}: " +
+                $"item {resultCopy.ClothesCollection[0].ClothesCode} ({resultCopy.ClothesCollection[0].Inventory} left), " +
+                $"{resultCopy.ProductAttributes[0].AttributeEN} = {resultCopy.ProductAttributes[0].AttributeValue}");
         }
 
         static T Copy<T>(T value)

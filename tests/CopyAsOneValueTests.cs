@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
+using Selnotec.Search.Model.Dto;
 using Xunit;
 
 namespace Selnotec.Search.Model.Tests
@@ -66,6 +67,33 @@ namespace Selnotec.Search.Model.Tests
             Assert.Equal(new[] { "P1-S", "P1-M" }, copy.Product.Sizes.ConvertAll(s => s.SKU));
             Assert.Equal("p1.jpg", copy.Product.Images[0].ImageName);
             Assert.Equal(1, copy.Product.MainCategorys[0].ParentCategoryId);
+        }
+
+        [Fact]
+        public void SearchResultProductIsCopiedWithItsClothesAndAttributes()
+        {
+            var original = new Product
+            {
+                ProductCode = "P1",
+                ClothesCollection = new[]
+                {
+                    new Clothes { ClothesCode = "P1-S", Size = "S", Inventory = 2 },
+                    new Clothes { ClothesCode = "P1-M", Size = "M", Inventory = 5 },
+                },
+                ProductAttributes = new[]
+                {
+                    new ProductAttribute { ProductCode = "P1", AttributeCN = "面料", AttributeEN = "Material", AttributeValue = "Cotton" },
+                    new ProductAttribute { ProductCode = "P1", AttributeEN = "Fit", AttributeValue = "Loose" },
+                },
+            };
+
+            var copy = Copy(original);
+
+            Assert.NotSame(original, copy);
+            Assert.Equal(new[] { "P1-S", "P1-M" }, System.Array.ConvertAll(copy.ClothesCollection, c => c.ClothesCode));
+            Assert.Equal(5, copy.ClothesCollection[1].Inventory);
+            Assert.Equal("面料", copy.ProductAttributes[0].AttributeCN);
+            Assert.Equal("Loose", copy.ProductAttributes[1].AttributeValue);
         }
     }
 }

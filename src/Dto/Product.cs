@@ -77,6 +77,7 @@ namespace Selnotec.Search.Model.Dto
     /// One wearable item of a product; the filter attributes such as material, colour, size and sex
     /// are plain strings, so matching depends on the exact text stored.
     /// </summary>
+    [Serializable]
     public class Clothes
     {
         /// <summary>

@@ -1,9 +1,12 @@
 namespace Selnotec.Search.Model.Dto
 {
+    using System;
+
     /// <summary>
     /// One attribute row of a product, keyed by ProductCode, with the attribute name in two
     /// languages beside its value.
     /// </summary>
+    [Serializable]
     public class ProductAttribute
     {
         string _ProductCode;
