@@ -44,33 +44,25 @@ namespace Selnotec.Search.Model.Tests
             }
         }
 
-        [Theory]
-        [InlineData("CategoryName", 64)]
-        [InlineData("CategoryInfo", 128)]
-        [InlineData("PcLink", 256)]
-        public void TextOverItsLimitIsRejectedAndChangesNothing(string property, int limit)
+        [Fact]
+        public void TextOverItsLimitIsRejectedAndChangesNothing()
+        {
+            AssertLimit((c, v) => c.CategoryName = v, c => c.CategoryName, 64);
+            AssertLimit((c, v) => c.CategoryInfo = v, c => c.CategoryInfo, 128);
+            AssertLimit((c, v) => c.PcLink = v, c => c.PcLink, 256);
+        }
+
+        static void AssertLimit(Action<Category, string> set, Func<Category, string> get, int limit)
         {
             var category = new Category();
-            Action<string> set = property switch
-            {
-                "CategoryName" => v => category.CategoryName = v,
-                "CategoryInfo" => v => category.CategoryInfo = v,
-                _ => v => category.PcLink = v,
-            };
-            Func<string> get = property switch
-            {
-                "CategoryName" => () => category.CategoryName,
-                "CategoryInfo" => () => category.CategoryInfo,
-                _ => () => category.PcLink,
-            };
 
-            Assert.Throws<ArgumentOutOfRangeException>(() => set(new string('x', limit + 1)));
-            Assert.Equal(string.Empty, get());
+            Assert.Throws<ArgumentOutOfRangeException>(() => set(category, new string('x', limit + 1)));
+            Assert.Equal(string.Empty, get(category));
             Assert.False(category.IsChanged);
 
             var atLimit = new string('y', limit);
-            set(atLimit);
-            Assert.Equal(atLimit, get());
+            set(category, atLimit);
+            Assert.Equal(atLimit, get(category));
             Assert.True(category.IsChanged);
         }
 
