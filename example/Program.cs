@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using Selnotec.Search.Model;
 
 namespace Selnotec.Search.Model.Example
 {
