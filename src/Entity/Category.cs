@@ -61,7 +61,7 @@ namespace Selnotec.Search.Model.Entity
                 // than 64 characters throws ArgumentOutOfRangeException and leaves the old value
                 // and the flag untouched.
                 if (value.Length > 64)
-                    throw new ArgumentOutOfRangeException("Invalid value for CategoryName", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CategoryName");
 
                 m_isChanged |= (m_categoryname != value);
                 m_categoryname = value;
@@ -86,7 +86,7 @@ namespace Selnotec.Search.Model.Entity
                 // Same rule as CategoryName with a 128-character limit: null throws, and a
                 // rejected value changes nothing.
                 if (value.Length > 128)
-                    throw new ArgumentOutOfRangeException("Invalid value for CategoryInfo", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for CategoryInfo");
 
                 m_isChanged |= (m_categoryinfo != value);
                 m_categoryinfo = value;
@@ -131,7 +131,7 @@ namespace Selnotec.Search.Model.Entity
                 // Links are limited to 256 characters; the check runs before the flag update, so a
                 // rejected link never marks the entity changed.
                 if (value.Length > 256)
-                    throw new ArgumentOutOfRangeException("Invalid value for PcLink", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("value", value, "Invalid value for PcLink");
 
                 m_isChanged |= (m_pclink != value);
                 m_pclink = value;
