@@ -12,7 +12,7 @@ namespace Selnotec.Search.Model.Example
     {
         public static void Main()
         {
-            // Job 1: describe a search.
+            // Describe a search.
             var request = new SearchRequestInfo
             {
                 KeyWord = "coat",
@@ -39,7 +39,7 @@ namespace Selnotec.Search.Model.Example
                 Console.WriteLine($"  facet {facet.FacetField} ({facet.FacetType})");
             Console.WriteLine($"  highlight {string.Join(", ", request.HighlightFieldList)}");
 
-            // Job 4: edit a catalogue category with change tracking.
+            // Edit a catalogue category with change tracking.
             var category = new Entity.Category();
             Console.WriteLine($"Category changed before editing: {category.IsChanged}");
             category.CategoryName = "Coats";
@@ -55,7 +55,7 @@ namespace Selnotec.Search.Model.Example
             category.MarkAsDeleted();
             Console.WriteLine($"Category deleted: {category.IsDeleted}");
 
-            // Job 2: copy a product with its style as one value.
+            // Copy a product with its style as one value.
             var productStyle = new ProductStyleInfo
             {
                 Style = new StyleInfo
@@ -76,7 +76,7 @@ namespace Selnotec.Search.Model.Example
                 $"colour {styleCopy.Style.StyleColors[0].Name}, size {styleCopy.Product.Sizes[0].Name} ({styleCopy.Product.Sizes[0].OptionalAmount} left), " +
                 $"category {styleCopy.Product.MainCategorys[0].CategoryName}");
 
-            // Job 3: a search-result product and its category node.
+            // A search-result product and its category node.
             var node = new Dto.Category { Id = 12, Name = "Coats", ParentId = 1, Ancestors = new[] { 1 }, Descendants = new[] { 121, 122 } };
             Console.WriteLine($"Category node {node.Id} '{node.Name}' under {node.ParentId}: " +
                 $"ancestors {string.Join(",", node.Ancestors)}, descendants {string.Join(",", node.Descendants)}");

@@ -5,7 +5,7 @@ using Xunit;
 namespace Selnotec.Search.Model.Tests
 {
     /// <summary>
-    /// Job 4: editing a catalogue category with change tracking.
+    /// Editing a catalogue category with change tracking.
     /// </summary>
     public class CategoryEntityTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Selnotec.Search.Model.Tests
 {
     /// <summary>
-    /// Jobs 2 and 3: a product is copied whole, with its lists, through binary serialization.
+    /// A product is copied whole, with its lists, through binary serialization.
     /// </summary>
     public class CopyAsOneValueTests
     {
