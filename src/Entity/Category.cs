@@ -8,7 +8,7 @@ namespace Selnotec.Search.Model.Entity
         #region Member Variables
 
         /// <summary>
-        /// Set by any setter that stores a different value and by MarkAsDeleted; nothing shown ever
+        /// Set by any setter that stores a different value and by MarkAsDeleted; nothing in this class
         /// clears it, so it stays true once set.
         /// </summary>
         private bool m_isChanged;
